@@ -90,6 +90,7 @@ namespace Obsalin
             this.Username.Location = new System.Drawing.Point(130, 45);
             this.Username.Name = "Username";
             this.Username.Size = new System.Drawing.Size(200, 23);
+            this.Username.TextChanged += new System.EventHandler(this.Username_TextChanged);
 
             this.LblPassword.Location = new System.Drawing.Point(20, 75);
             this.LblPassword.Name = "LblPassword";
@@ -98,6 +99,7 @@ namespace Obsalin
             this.Password.Location = new System.Drawing.Point(130, 75);
             this.Password.Name = "Password";
             this.Password.Size = new System.Drawing.Size(200, 23);
+            this.Password.TextChanged += new System.EventHandler(this.Password_TextChanged);
             this.Password.PasswordChar = '*';
 
             this.LblOptions.Location = new System.Drawing.Point(20, 110);
@@ -146,6 +148,7 @@ namespace Obsalin
             this.IntervalListMin.Location = new System.Drawing.Point(130, 295);
             this.IntervalListMin.Name = "IntervalListMin";
             this.IntervalListMin.Size = new System.Drawing.Size(50, 23);
+            this.IntervalListMin.TextChanged += new System.EventHandler(this.Interval_TextChanged);
 
             this.uiLabel11.Location = new System.Drawing.Point(185, 295);
             this.uiLabel11.Name = "uiLabel11";
@@ -155,6 +158,7 @@ namespace Obsalin
             this.IntervalListMax.Location = new System.Drawing.Point(205, 295);
             this.IntervalListMax.Name = "IntervalListMax";
             this.IntervalListMax.Size = new System.Drawing.Size(50, 23);
+            this.IntervalListMax.TextChanged += new System.EventHandler(this.Interval_TextChanged);
 
             this.LblSecond1.Location = new System.Drawing.Point(265, 295);
             this.LblSecond1.Name = "LblSecond1";
@@ -167,6 +171,7 @@ namespace Obsalin
             this.IntervalNextPageMin.Location = new System.Drawing.Point(130, 325);
             this.IntervalNextPageMin.Name = "IntervalNextPageMin";
             this.IntervalNextPageMin.Size = new System.Drawing.Size(50, 23);
+            this.IntervalNextPageMin.TextChanged += new System.EventHandler(this.Interval_TextChanged);
 
             this.uiLabel7.Location = new System.Drawing.Point(185, 325);
             this.uiLabel7.Name = "uiLabel7";
@@ -176,6 +181,7 @@ namespace Obsalin
             this.IntervalNextPageMax.Location = new System.Drawing.Point(205, 325);
             this.IntervalNextPageMax.Name = "IntervalNextPageMax";
             this.IntervalNextPageMax.Size = new System.Drawing.Size(50, 23);
+            this.IntervalNextPageMax.TextChanged += new System.EventHandler(this.Interval_TextChanged);
 
             this.LblSecond2.Location = new System.Drawing.Point(265, 325);
             this.LblSecond2.Name = "LblSecond2";
@@ -188,6 +194,7 @@ namespace Obsalin
             this.IntervalDetailMin.Location = new System.Drawing.Point(130, 355);
             this.IntervalDetailMin.Name = "IntervalDetailMin";
             this.IntervalDetailMin.Size = new System.Drawing.Size(50, 23);
+            this.IntervalDetailMin.TextChanged += new System.EventHandler(this.Interval_TextChanged);
 
             this.uiLabel1.Location = new System.Drawing.Point(185, 355);
             this.uiLabel1.Name = "uiLabel1";
@@ -197,6 +204,7 @@ namespace Obsalin
             this.IntervalDetailMax.Location = new System.Drawing.Point(205, 355);
             this.IntervalDetailMax.Name = "IntervalDetailMax";
             this.IntervalDetailMax.Size = new System.Drawing.Size(50, 23);
+            this.IntervalDetailMax.TextChanged += new System.EventHandler(this.Interval_TextChanged);
 
             this.LblSecond3.Location = new System.Drawing.Point(265, 355);
             this.LblSecond3.Name = "LblSecond3";
@@ -218,6 +226,7 @@ namespace Obsalin
             this.FilterUrls.Location = new System.Drawing.Point(20, 45);
             this.FilterUrls.Name = "FilterUrls";
             this.FilterUrls.Size = new System.Drawing.Size(520, 330);
+            this.FilterUrls.TextChanged += new System.EventHandler(this.FilterUrls_TextChanged);
             this.FilterUrls.Multiline = true;
             this.FilterUrls.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
 

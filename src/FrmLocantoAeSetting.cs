@@ -89,6 +89,31 @@ namespace Obsalin
             if (SdhInit) SetFilterPhoneInitial();
         }
 
+        private void Username_TextChanged(object sender, EventArgs e)
+        {
+            Session.Cfg.Username = Username.Text;
+        }
+
+        private void Password_TextChanged(object sender, EventArgs e)
+        {
+            if (SdhInit) Session.Cfg.Password = string.IsNullOrEmpty(Password.Text) ? "" : Password.Text.EncryptRSA(App.SI());
+        }
+
+        private void Interval_TextChanged(object sender, EventArgs e)
+        {
+            if (int.TryParse(IntervalListMin.Text, out int value)) Session.Cfg.IntervalListMin = value;
+            if (int.TryParse(IntervalListMax.Text, out value)) Session.Cfg.IntervalListMax = value;
+            if (int.TryParse(IntervalNextPageMin.Text, out value)) Session.Cfg.IntervalNextPageMin = value;
+            if (int.TryParse(IntervalNextPageMax.Text, out value)) Session.Cfg.IntervalNextPageMax = value;
+            if (int.TryParse(IntervalDetailMin.Text, out value)) Session.Cfg.IntervalDetailMin = value;
+            if (int.TryParse(IntervalDetailMax.Text, out value)) Session.Cfg.IntervalDetailMax = value;
+        }
+
+        private void FilterUrls_TextChanged(object sender, EventArgs e)
+        {
+            Session.Cfg.FilterUrls = FilterUrls.Text;
+        }
+
         public void SetCfg(AppSettings cfg)
         {
             Username.Text = cfg.Username;

@@ -25,6 +25,14 @@ namespace Obsalin
             return source.Split(new[] { separator }, StringSplitOptions.None);
         }
 
+        public static string EncryptRSA(this string text, string key)
+        {
+            using (var rsa = new RSACryptoServiceProvider(new CspParameters { KeyContainerName = key }))
+            {
+                return Convert.ToBase64String(rsa.Encrypt(Encoding.UTF8.GetBytes(text), false));
+            }
+        }
+
         public static string DecryptRSA(this string text, string key)
         {
             using (var rsa = new RSACryptoServiceProvider(new CspParameters { KeyContainerName = key }))

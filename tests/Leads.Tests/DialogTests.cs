@@ -90,17 +90,49 @@ namespace Obsalin
         }
 
         [Fact]
+        public void TypedLoginIntervalsAndUrlsReachTheSessionAndShowAgain()
+        {
+            var session = NewSession();
+            using (var form = Open(session))
+            {
+                Find<TextBox>(form, "Username").Text = "ali";
+                Find<TextBox>(form, "Password").Text = "s3cret";
+                Find<TextBox>(form, "IntervalListMin").Text = "2";
+                Find<TextBox>(form, "IntervalNextPageMax").Text = "8";
+                Find<TextBox>(form, "IntervalDetailMin").Text = "x";
+                Find<TextBox>(form, "FilterUrls").Text = "spam.example";
+            }
+            Assert.Equal("ali", session.Cfg.Username);
+            Assert.NotEqual("s3cret", session.Cfg.Password);
+            Assert.Equal(2, session.Cfg.IntervalListMin);
+            Assert.Equal(8, session.Cfg.IntervalNextPageMax);
+            Assert.Equal(1, session.Cfg.IntervalDetailMin);
+            Assert.Equal("spam.example", session.Cfg.FilterUrls);
+            using (var form = Open(session))
+            {
+                Assert.Equal("s3cret", Find<TextBox>(form, "Password").Text);
+                Assert.Equal("2", Find<TextBox>(form, "IntervalListMin").Text);
+                Assert.Equal("ali", Find<TextBox>(form, "Username").Text);
+            }
+        }
+
+        [Fact]
         public void ResetShowsTheDefaults()
         {
             var session = NewSession();
             session.Cfg.IntervalListMax = 30;
             session.Cfg.IsSaveOnlyHasPhone = true;
+            session.Cfg.Username = "ali";
+            session.Cfg.Password = "s3cret".EncryptRSA(App.SI());
             using (var form = Open(session))
             {
                 Find<Button>(form, "BtnReset").PerformClick();
                 Assert.Equal("5", Find<TextBox>(form, "IntervalListMax").Text);
                 Assert.False(Find<CheckBox>(form, "IsSaveOnlyHasPhone").Checked);
                 Assert.False(session.Cfg.IsSaveOnlyHasPhone);
+                Assert.Equal(5, session.Cfg.IntervalListMax);
+                Assert.Equal("", session.Cfg.Username);
+                Assert.Equal("", session.Cfg.Password);
                 Assert.Equal(new AppSettings().FilterPhoneInitial, session.Cfg.FilterPhoneInitial);
             }
         }
