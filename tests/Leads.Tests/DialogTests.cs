@@ -41,6 +41,7 @@ namespace Obsalin
                 Assert.Equal("spam.example", Find<TextBox>(form, "FilterUrls").Text);
                 Assert.Equal(ct.Filters, Find<TabPage>(form, "TabFilters").Text);
                 Assert.Equal(ct.ResetDefault, Find<Button>(form, "BtnReset").Text);
+                Assert.NotEqual(Find<Label>(form, "LblIntervalDetail").Text, Find<Label>(form, "LblIntervalList").Text);
                 Assert.Equal("95$" + ct.PhoneInitial, Find<Label>(form, "FilterPhoneInitialInfo").Text);
             }
         }
