@@ -233,7 +233,7 @@ namespace Obsalin
             this.ClientSize = new System.Drawing.Size(580, 480);
             this.Controls.Add(this.Tab1);
             this.Name = "FrmLocantoAeSetting";
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmLocantoAeSetting_Load);
 
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);

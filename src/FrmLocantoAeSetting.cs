@@ -66,7 +66,7 @@ namespace Obsalin
             if (SdhInit) SetFilterPhoneInitial();
         }
 
-        private void FrmInstagramSetting_Load(object sender, EventArgs e)
+        private void FrmLocantoAeSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
             SdhInit = true;
