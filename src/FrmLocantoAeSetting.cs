@@ -75,8 +75,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            AppSettings cfg = new AppSettings();
-            SetCfg(cfg);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -163,17 +162,16 @@ namespace Obsalin
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
-                    string pattern1 = StringHelper.GetBetween(PhoneFormat.Text, "((\\d{", "}))");
+                    string digitCount = StringHelper.GetBetween(PhoneFormat.Text, "((\\d{", "}))");
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        string[] arr1 = FilterPhoneInitial.Text.Split(";");
-                        var arr2 = new List<string>();
-                        for (int i = 0; i < arr1.Length; i++)
+                        string[] initials = FilterPhoneInitial.Text.Split(";");
+                        var patterns = new List<string>();
+                        for (int i = 0; i < initials.Length; i++)
                         {
-                            var v = arr1[i];
-                            arr2.Add(pattern1 + v + "$");
+                            patterns.Add(digitCount + initials[i] + "$");
                         }
-                        text = string.Join("|", arr2);
+                        text = string.Join("|", patterns);
                     }
                 }
             }
